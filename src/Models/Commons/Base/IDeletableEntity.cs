@@ -1,0 +1,10 @@
+namespace Core.CL.Models.Commons.Base
+{
+    /// <summary>
+    /// Null IsDeleted is a third state beside true and false.
+    /// </summary>
+    public interface IDeletableEntity : IEntity
+    {
+        bool? IsDeleted { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using Core.CL.Models.Commons.Base;
+using Core.CL.Models.Commons.Filter;
+
+namespace Core.CL.Models.StudentMicroService.Attendance
+{
+    /// <summary>
+    /// Attendance dashboard filter; it adds nothing to the base filter.
+    /// </summary>
+    public class StudentAttendanceDashboardSummaryRequest : FilterBaseRequest
+    {
+    }
+}

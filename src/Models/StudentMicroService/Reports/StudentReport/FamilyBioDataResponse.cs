@@ -1,0 +1,36 @@
+using Core.CL.Enums;
+using Core.CL.Models.StudentMicroService.Base;
+
+namespace Core.CL.Models.StudentMicroService.Reports.StudentReport
+{
+    /// <summary>
+    /// Family data on a student report row.
+    /// </summary>
+    public class FamilyBioDataResponse : StudentReportBase ,IFamilyBaseModel
+    {
+        public string Email { get; set; }
+        public string FamilySystem { get; set; }
+        public int? Siblings { get; set; }
+        public string MotherName { get; set; }
+        public string FatherCNIC { get; set; }
+        public string Address { get; set; }
+        public long? FatherQualificationId { get; set; }
+        public string FatherQualificationName { get; set; }
+        public long? OccupationId { get; set; }
+        public string OccupationName { get; set; }
+        public long? MotherQualificationId { get; set; }
+        public string MotherQualificationName { get; set; }
+        public bool? MotherAlive { get; set; }
+        public long? AreaId { get; set; }
+        public string AreaName { get; set; }
+        public long? CasteId { get; set; }
+        public string CasteName { get; set; }
+        public long? ReligionId { get; set; }
+        public string ReligionName { get; set; }
+        public string Nationality { get; set; }
+        public decimal? MonthlyIncome { get; set; }
+        public RecordState RecordState { get; set; }
+        public bool IsToAddLoginInfo { get; set; }
+        public bool IsFatherAlive { get; set; }
+    }
+}

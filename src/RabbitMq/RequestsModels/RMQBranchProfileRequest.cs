@@ -1,0 +1,6 @@
+namespace Core.CL.RabbitMq.RequestsModels
+{
+    public class RMQBranchProfileRequest : GenericBaseModel
+    {
+    }
+}

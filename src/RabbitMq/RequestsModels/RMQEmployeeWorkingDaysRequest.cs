@@ -1,0 +1,7 @@
+namespace Core.CL.RabbitMq.RequestsModels
+{
+    public class RMQEmployeeWorkingDaysRequest: GenericBaseModel
+    {
+        public List<int> EmployeeWorkingDays { get; set; }
+    }
+}

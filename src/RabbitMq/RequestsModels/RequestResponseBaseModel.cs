@@ -1,0 +1,7 @@
+namespace Core.CL.RabbitMq.RequestsModels
+{
+    public class RequestResponseBaseModel
+    {
+        public string? BranchClassIds { get; set; }
+    }
+}

@@ -1,0 +1,67 @@
+using Hangfire;
+using Hangfire.Annotations;
+using System.Linq.Expressions;
+
+namespace Core.CL.Services.BackgroundWorker;
+
+public class BackgroundWorkerService : IBackgroundWorkerService
+{
+    private readonly IBackgroundJobClient _backgroundJobClient;
+    public BackgroundWorkerService(IBackgroundJobClient backgroundJobClient)
+    {
+        _backgroundJobClient = backgroundJobClient;
+    }
+
+    //Fire and forget
+    public string Enqueue([Hangfire.Annotations.NotNull][InstantHandle] Expression<Action> methodCall)
+    {
+        try
+        {
+            _backgroundJobClient.Enqueue(methodCall);
+        }
+        catch (Exception)
+        {
+            throw;
+        }
+        return string.Empty;
+    }
+
+    public string Enqueue<T>([Hangfire.Annotations.NotNull][InstantHandle] Expression<Func<T, Task>> methodCall)
+    {
+        try
+        {
+            _backgroundJobClient.Enqueue(methodCall);
+        }
+        catch (Exception)
+        {
+            throw;
+        }
+        return string.Empty;
+    }
+
+    public string Enqueue<T>([Hangfire.Annotations.NotNull][InstantHandle] Expression<Action<T>> methodCall)
+    {
+        try
+        {
+            _backgroundJobClient.Enqueue(methodCall);
+        }
+        catch (Exception)
+        {
+            throw;
+        }
+        return string.Empty;
+    }
+
+    public string Enqueue([Hangfire.Annotations.NotNull][InstantHandle] Expression<Func<Task>> methodCall)
+    {
+        try
+        {
+            _backgroundJobClient.Enqueue(methodCall);
+        }
+        catch (Exception)
+        {
+            throw;
+        }
+        return string.Empty;
+    }
+}
