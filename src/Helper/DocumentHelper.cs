@@ -323,24 +323,24 @@ namespace Core.CL.Helper
                     {
                         if (request.DirectoryType == DirectoryType.Material)
                         {
-                            paths = $@"{documentsPath}\{request.DocumentType}\{request.InstituteId}\{request.DirectoryType}\{request.AdditionalDirectoryPath}\";
+                            paths = $@"{documentsPath}/{request.DocumentType}/{request.InstituteId}/{request.DirectoryType}/{request.AdditionalDirectoryPath}/";
                         }
                         else
                         {
-                            paths = $@"{documentsPath}\{request.DocumentType}\{request.InstituteId}\{request.DirectoryType}\";
+                            paths = $@"{documentsPath}/{request.DocumentType}/{request.InstituteId}/{request.DirectoryType}/";
                         }
                     }
                     else if (request.PersonType == PersonType.Branch.ToString())
                     {
-                        paths = $@"{documentsPath}\{request.DocumentType}\{request.InstituteId}\{request.BranchId}\{request.DirectoryType}\";
+                        paths = $@"{documentsPath}/{request.DocumentType}/{request.InstituteId}/{request.BranchId}/{request.DirectoryType}/";
                     }
                     else if (request.PersonType == PersonType.Voucher.ToString())
                     {
-                        paths = $@"{documentsPath}\{request.DocumentType}\{request.InstituteId}\{request.BranchId}\{request.DirectoryType}\";
+                        paths = $@"{documentsPath}/{request.DocumentType}/{request.InstituteId}/{request.BranchId}/{request.DirectoryType}/";
                     }
                     else
                     {
-                        paths = $@"{documentsPath}\{request.DocumentType}\{request.InstituteId}\{request.BranchId}\{request.PersonType}\{request.PersonId}\{request.DirectoryType}\";
+                        paths = $@"{documentsPath}/{request.DocumentType}/{request.InstituteId}/{request.BranchId}/{request.PersonType}/{request.PersonId}/{request.DirectoryType}/";
                     }
 
                     // Checked before CreateDirectory, so no folder is created outside the
@@ -409,11 +409,11 @@ namespace Core.CL.Helper
                 if (!string.IsNullOrEmpty(personType))
                 {
                     string pathBase = Assembly.GetExecutingAssembly().Location;
-                    var index = pathBase.LastIndexOf(@"\");
+                    var index = pathBase.LastIndexOf(Path.DirectorySeparatorChar);
                     // The result is the executing assembly's folder plus
-                    // Repositories\Reports\RDLCReports\. personType is appended directly, so it
+                    // Repositories/Reports/RDLCReports/. personType is appended directly, so it
                     // must carry the rest of the file name.
-                    var reportPath = pathBase.Substring(0, index) + @"\" + GetReportsBasePath();
+                    var reportPath = pathBase.Substring(0, index) + "/" + GetReportsBasePath();
                     return reportPath + personType;
                 }
             }
@@ -428,7 +428,7 @@ namespace Core.CL.Helper
         {
             try
             {
-                string reportsRelativePath = @"Repositories\Reports\RDLCReports\";
+                string reportsRelativePath = "Repositories/Reports/RDLCReports/";
                 return reportsRelativePath;
             }
             catch (Exception)

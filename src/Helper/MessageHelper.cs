@@ -5,7 +5,7 @@ namespace Core.CL.Helper
     public static class MessageHelper
     {
         public static readonly string APIKey = "YOUR_SENDPK_API_KEY";
-        public static readonly string BaseAddress = "https://sendpk.com/api/sms.php?";
+        public static string BaseAddress { get; set; } = "https://sendpk.com/api/sms.php?";
         public static async Task<string> SendMessage(SendPKAPIRequest request)
         {
             try

@@ -1,7 +1,7 @@
 using Core.CL.Enums;
 using System;
 using System.Collections.Generic;
-using static Core.CL.Enums.AccountEnums;
+using Core.CL.Enums.AccountEnums;
 
 namespace Core.CL.RabbitMq.RequestsModels
 {

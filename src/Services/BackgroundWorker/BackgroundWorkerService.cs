@@ -17,51 +17,47 @@ public class BackgroundWorkerService : IBackgroundWorkerService
     {
         try
         {
-            _backgroundJobClient.Enqueue(methodCall);
+            return _backgroundJobClient.Enqueue(methodCall);
         }
         catch (Exception)
         {
             throw;
         }
-        return string.Empty;
     }
 
     public string Enqueue<T>([Hangfire.Annotations.NotNull][InstantHandle] Expression<Func<T, Task>> methodCall)
     {
         try
         {
-            _backgroundJobClient.Enqueue(methodCall);
+            return _backgroundJobClient.Enqueue(methodCall);
         }
         catch (Exception)
         {
             throw;
         }
-        return string.Empty;
     }
 
     public string Enqueue<T>([Hangfire.Annotations.NotNull][InstantHandle] Expression<Action<T>> methodCall)
     {
         try
         {
-            _backgroundJobClient.Enqueue(methodCall);
+            return _backgroundJobClient.Enqueue(methodCall);
         }
         catch (Exception)
         {
             throw;
         }
-        return string.Empty;
     }
 
     public string Enqueue([Hangfire.Annotations.NotNull][InstantHandle] Expression<Func<Task>> methodCall)
     {
         try
         {
-            _backgroundJobClient.Enqueue(methodCall);
+            return _backgroundJobClient.Enqueue(methodCall);
         }
         catch (Exception)
         {
             throw;
         }
-        return string.Empty;
     }
 }

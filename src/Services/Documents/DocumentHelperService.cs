@@ -175,7 +175,7 @@ namespace Core.CL.Services.Documents
                     request.Where(req => !string.IsNullOrEmpty(req.FilePath)).ToList().ForEach(req =>
                     {
                         #region Get Base64 String
-                        string rootPath = DocumentHelper.GetDocumentDirectoryRootPath();
+                        string rootPath = DocumentHelper.GetDocumentRootDirectoryPath();
                         string dbPath = rootPath + (req.FilePath.Replace("SMSDocuments", ""));
                         if (!IsInsideDirectory(rootPath, dbPath))
                         {

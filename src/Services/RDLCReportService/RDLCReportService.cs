@@ -19,7 +19,7 @@ namespace Core.CL.Services.RDLCReportService
                 if (!string.IsNullOrEmpty(reportName) && reportData?.Count > 0)
                 {
                     // Initialize the Document directory
-                    var tempFolderPath = DocumentHelper.GetDocumentDirectoryRootPath() + "\\TempDocuments";
+                    var tempFolderPath = DocumentHelper.GetDocumentDirectoryRootPath() + "/TempDocuments";
                     DocumentHelper.CreateDirectory(tempFolderPath);
 
                     var currentDate = DateHelper.GetDateFormat(DateHelper.GetCurrentDate(), false, false, DateFormats.DayMinuteSecondBatchNo);

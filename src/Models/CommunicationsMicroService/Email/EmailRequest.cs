@@ -16,9 +16,9 @@ namespace Core.CL.Models.CommunicationsMicroService.Email
         public string SendTo { get; set; }
         public string Subject { get; set; }
         /// <summary>
-        /// When no account type is set, this defaults to the ObdeNex enum name as text.
+        /// When no account type is set, this defaults to the first enum name, ObvoRo, as text.
         /// </summary>
-        public string EmailAccountType { get; set; } = Enums.EmailAccountsType.ObdeNex.ToString();
+        public string EmailAccountType { get; set; } = Enums.EmailAccountsType.ObvoRo.ToString();
         public List<string> TemplateValues { get; set; }
     }
 }

@@ -1,4 +1,3 @@
-using Core.CL.Models.InstituteMicroService.Reports.UniformAllocation;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,4 @@
 using Core.CL.Models.Commons.Base;
-using Core.CL.Models.Commons.Filter;
 
 namespace Core.CL.Models.StudentMicroService.Attendance
 {

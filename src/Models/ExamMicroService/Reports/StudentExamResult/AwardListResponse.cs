@@ -1,5 +1,4 @@
 using Core.CL.Models.Commons.Base;
-using Core.CL.Models.Commons.Enums;
 using Core.CL.Models.ExamMicroService.ExamConfiguration.StudentDateSheet;
 using Core.CL.Models.StudentMicroService.Student;
 

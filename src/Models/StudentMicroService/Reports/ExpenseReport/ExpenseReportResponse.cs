@@ -1,6 +1,5 @@
 using Core.CL.Models.Commons.Base;
 using Core.CL.Models.StudentMicroService.ExpenseAndCollection;
-using Core.CL.Models.StudentMicroService.Lookups;
 
 namespace Core.CL.Models.StudentMicroService.Reports.ExpenseReport;
 

@@ -2,6 +2,7 @@ using Core.CL.Models.Commons.Base;
 using Core.CL.Models.StudentMicroService.Base;
 using Core.CL.RabbitMq.RequestsModels;
 using Newtonsoft.Json;
+using IStudentAdditionalBase = Core.CL.Models.StudentMicroService.Base.IStudentAdditionalBase;
 
 namespace Core.CL.Models.StudentMicroService.Reports.Overdues;
 
@@ -154,6 +155,19 @@ public class FamilyOverduesReceiptResponse : IOverduesBaseModel,IStudentAddition
     public decimal OtherDues { get; set; }
     public decimal Balance { get; set; }
     public string? RecordType { get; set; }
+    public Int64 OverduesId { get; set; }
+    public Int64 OverduesAdjustmentId { get; set; }
+    public Int64 OverduesTypeId { get; set; }
+    public string? TypeName { get; set; }
+    public decimal PaidAmount { get; set; }
+    public decimal RemainingAmount { get; set; }
+    public decimal LastBalance { get; set; }
+    public int MonthId { get; set; }
+    public string? FullName { get; set; }
+    public string? ShortName { get; set; }
+    public string? StatusName { get; set; }
+    public string? ShortDescription { get; set; }
+    public decimal TotalAmount { get; set; }
 }
 
 /// <summary>

@@ -1,0 +1,6 @@
+namespace Core.CL.Models.AccountsMicroservice.ChartOfAccounts
+{
+    public class SubCategoriesResponse
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Core.CL.Models.AccountsMicroservice.Vouchers
+{
+    public class VoucherImagesRequest
+    {
+    }
+}

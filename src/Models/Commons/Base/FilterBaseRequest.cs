@@ -1,0 +1,6 @@
+namespace Core.CL.Models.Commons.Base
+{
+    public class FilterBaseRequest
+    {
+    }
+}

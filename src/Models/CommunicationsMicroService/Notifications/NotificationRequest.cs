@@ -1,0 +1,6 @@
+namespace Core.CL.Models.CommunicationsMicroService.Notifications
+{
+    public class NotificationRequest
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Core.CL.Models.EmployeeMicroService.Employee
+{
+    public class EmployeeDetailRequest
+    {
+    }
+}

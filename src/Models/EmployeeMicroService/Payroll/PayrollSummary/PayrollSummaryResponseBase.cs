@@ -1,0 +1,6 @@
+namespace Core.CL.Models.EmployeeMicroService.Payroll.PayrollSummary
+{
+    public class PayrollSummaryResponseBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Core.CL.Models.EmployeeMicroService.Reports.Attendance
+{
+    public class EmployeeAttendanceBaseModel
+    {
+    }
+}

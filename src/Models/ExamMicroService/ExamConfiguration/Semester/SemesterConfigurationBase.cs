@@ -1,0 +1,6 @@
+namespace Core.CL.Models.ExamMicroService.ExamConfiguration.Semester
+{
+    public class SemesterConfigurationBase
+    {
+    }
+}

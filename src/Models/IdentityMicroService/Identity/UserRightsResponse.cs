@@ -1,0 +1,6 @@
+namespace Core.CL.Models.IdentityMicroService.Identity
+{
+    public class UserRightsResponse
+    {
+    }
+}

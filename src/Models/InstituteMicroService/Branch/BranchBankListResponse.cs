@@ -1,0 +1,6 @@
+namespace Core.CL.Models.InstituteMicroService.Branch
+{
+    public class BranchBankListResponse
+    {
+    }
+}

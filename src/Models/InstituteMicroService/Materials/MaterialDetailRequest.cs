@@ -1,0 +1,6 @@
+namespace Core.CL.Models.InstituteMicroService.Materials
+{
+    public class MaterialDetailRequest
+    {
+    }
+}

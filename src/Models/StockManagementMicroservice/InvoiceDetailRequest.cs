@@ -1,0 +1,6 @@
+namespace Core.CL.Models.StockManagementMicroservice
+{
+    public class InvoiceDetailRequest
+    {
+    }
+}

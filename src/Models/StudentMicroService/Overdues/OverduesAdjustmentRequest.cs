@@ -1,0 +1,6 @@
+namespace Core.CL.Models.StudentMicroService.Overdues
+{
+    public class OverduesAdjustmentRequest
+    {
+    }
+}
