@@ -123,7 +123,7 @@ namespace Core.CL.Services.Documents
                 {
                     if (IsToDeleteImage)
                     {
-                        RemoveDocument(imagePath);
+                        RemoveDocument(DocumentHelper.GetDocumentRootDirectoryPath() + imagePath);
                         return string.Empty;
                     }
                     return imagePath ?? string.Empty;
