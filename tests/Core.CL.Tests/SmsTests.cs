@@ -1,0 +1,50 @@
+using Core.CL.Helper;
+using Core.DL.Context.RequestModel;
+using SmsGateway;
+
+namespace Core.CL.Tests;
+
+public class SmsTests
+{
+    [Fact]
+    public async Task MessagesReachTheGatewayWithTheMobileInThe92Form()
+    {
+        var port = TestSupport.FreePort();
+        var log = Path.GetTempFileName();
+        using var gateway = SmsGatewayStub.Start(port, log);
+        MessageHelper.BaseAddress = $"http://127.0.0.1:{port}/api/sms.php?";
+
+        var replies = new List<string>();
+        foreach (var mobile in new[] { "03001234567", "+923001234567" })
+        {
+            replies.Add(await MessageHelper.SendMessage(new SendPKAPIRequest { Mobile = mobile, Sender = "School", Message = "Fee is due" }));
+        }
+
+        Assert.Equal(new[] { "OK 923001234567 10", "OK 923001234567 10" }, replies);
+        Assert.Equal(new[] { "923001234567\tSchool\tFee is due", "923001234567\tSchool\tFee is due" }, File.ReadAllLines(log));
+    }
+
+    [Fact]
+    public async Task AMessageWithoutMobileIsNotSent()
+    {
+        var port = TestSupport.FreePort();
+        var log = Path.GetTempFileName();
+        using var gateway = SmsGatewayStub.Start(port, log);
+        MessageHelper.BaseAddress = $"http://127.0.0.1:{port}/api/sms.php?";
+
+        Assert.Equal("", await MessageHelper.SendMessage(new SendPKAPIRequest { Mobile = "", Sender = "School", Message = "Fee is due" }));
+        Assert.Empty(File.ReadAllText(log));
+    }
+
+    [Fact]
+    public void MessagesSplitInto159AsciiOr69OtherCharacters()
+    {
+        List<int> PartLengths(string text) => AppSmsHelper.GetSplitMessages(text).Select(part => part.Length).ToList();
+
+        var text = string.Concat(Enumerable.Range(0, 320).Select(i => (char)('a' + i % 26)));
+        Assert.Equal(new[] { 159, 159, 2 }, PartLengths(text));
+        Assert.Equal(text, string.Concat(AppSmsHelper.GetSplitMessages(text)));
+        Assert.Equal(new[] { 159 }, PartLengths(new string('a', 159)));
+        Assert.Equal(new[] { 69, 1 }, PartLengths("é" + new string('a', 69)));
+    }
+}
