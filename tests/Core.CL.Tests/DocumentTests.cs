@@ -18,11 +18,15 @@ public class DocumentTests
     public async Task SavedImagesComeBackByTheReturnedPaths()
     {
         var images = new[] { TestSupport.PngBase64(Color.Red), TestSupport.PngBase64(Color.Blue) };
-        var paths = images.Select(image => _service.SaveDocument(_service.GetDocumentModel(5, 3, "77", PersonType.Student.ToString(), DocumentType.Images, DirectoryType.Profile, image))).ToList();
+        var requests = images.Select(image => _service.GetDocumentModel(5, 3, "77", PersonType.Student.ToString(), DocumentType.Images, DirectoryType.Profile, image)).ToList();
+        var paths = await _service.SaveMultipleDocument(requests);
 
         Assert.All(paths, path => Assert.StartsWith($"{EnvironmentHelper.EnvironmentName}/Images/5/3/Student/77/Profile/", path));
         var read = await _service.GetBase64StringWithPath(paths.Select(path => new Base64Request { FilePath = "SMSDocuments/" + path }).ToList());
         Assert.Equal(images, read.Select(response => response.Base64String));
+
+        await _service.RemoveMultipleDocument(requests);
+        Assert.All(paths, path => Assert.False(File.Exists(FullPath(path))));
     }
 
     [Fact]
