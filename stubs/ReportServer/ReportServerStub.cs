@@ -2,6 +2,7 @@
 // It listens on 127.0.0.1 only, takes the posted report request at any path, writes a plain
 // text file named after ReportFileName into TempFolderPath with one line for each row received
 // and one for each parameter, and answers {"ReportPath": ...} with that file's path.
+using Stubs;
 using System.Net;
 using System.Text;
 using System.Text.Json;
@@ -12,53 +13,33 @@ public static class ReportServerStub
 {
     public static HttpListener Start(int port)
     {
-        var listener = new HttpListener();
-        listener.Prefixes.Add($"http://127.0.0.1:{port}/");
-        listener.Start();
-        Task.Run(() =>
+        return LoopbackServer.Start(port, context =>
         {
-            while (listener.IsListening)
+            try
             {
-                HttpListenerContext context;
-                try
+                using var document = JsonDocument.Parse(context.Request.InputStream);
+                var request = document.RootElement;
+                var lines = new List<string> { context.Request.Url!.AbsolutePath + " " + request.GetProperty("RdlcReportName").GetString() };
+                foreach (var row in request.GetProperty("ReportData").EnumerateArray())
                 {
-                    context = listener.GetContext();
+                    lines.Add(row.GetRawText());
                 }
-                catch (HttpListenerException)
+                if (request.TryGetProperty("ReportParams", out var parameters) && parameters.ValueKind == JsonValueKind.Object)
                 {
-                    return;
-                }
-                catch (ObjectDisposedException)
-                {
-                    return;
-                }
-                try
-                {
-                    using var document = JsonDocument.Parse(context.Request.InputStream);
-                    var request = document.RootElement;
-                    var lines = new List<string> { context.Request.Url!.AbsolutePath + " " + request.GetProperty("RdlcReportName").GetString() };
-                    foreach (var row in request.GetProperty("ReportData").EnumerateArray())
+                    foreach (var parameter in parameters.EnumerateObject())
                     {
-                        lines.Add(row.GetRawText());
+                        lines.Add($"{parameter.Name}={parameter.Value}");
                     }
-                    if (request.TryGetProperty("ReportParams", out var parameters) && parameters.ValueKind == JsonValueKind.Object)
-                    {
-                        foreach (var parameter in parameters.EnumerateObject())
-                        {
-                            lines.Add($"{parameter.Name}={parameter.Value}");
-                        }
-                    }
-                    var reportPath = Path.Combine(request.GetProperty("TempFolderPath").GetString()!, request.GetProperty("ReportFileName").GetString() + ".txt");
-                    File.WriteAllLines(reportPath, lines);
-                    Reply(context, 200, JsonSerializer.Serialize(new { ReportPath = reportPath }));
                 }
-                catch (Exception exception) when (exception is JsonException or KeyNotFoundException or IOException or InvalidOperationException)
-                {
-                    Reply(context, 400, exception.Message);
-                }
+                var reportPath = Path.Combine(request.GetProperty("TempFolderPath").GetString()!, request.GetProperty("ReportFileName").GetString() + ".txt");
+                File.WriteAllLines(reportPath, lines);
+                Reply(context, 200, JsonSerializer.Serialize(new { ReportPath = reportPath }));
+            }
+            catch (Exception exception) when (exception is JsonException or KeyNotFoundException or IOException or InvalidOperationException)
+            {
+                Reply(context, 400, exception.Message);
             }
         });
-        return listener;
     }
 
     private static void Reply(HttpListenerContext context, int status, string body)

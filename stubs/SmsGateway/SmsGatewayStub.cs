@@ -2,6 +2,7 @@
 // It listens on 127.0.0.1 only, takes the GET with api_key, sender, mobile and message, keeps
 // each message as one tab-separated line (mobile, sender, message) in its log file, and answers
 // with a reply built from what it received.
+using Stubs;
 using System.Net;
 using System.Text;
 
@@ -11,41 +12,18 @@ public static class SmsGatewayStub
 {
     public static HttpListener Start(int port, string logPath)
     {
-        var listener = new HttpListener();
-        listener.Prefixes.Add($"http://127.0.0.1:{port}/");
-        listener.Start();
-        Task.Run(() =>
+        return LoopbackServer.Start(port, context =>
         {
-            while (listener.IsListening)
-            {
-                HttpListenerContext context;
-                try
-                {
-                    context = listener.GetContext();
-                }
-                catch (HttpListenerException)
-                {
-                    return;
-                }
-                catch (ObjectDisposedException)
-                {
-                    return;
-                }
-                var query = context.Request.QueryString;
-                var mobile = query["mobile"] ?? "";
-                var sender = query["sender"] ?? "";
-                var message = query["message"] ?? "";
-                lock (listener)
-                {
-                    File.AppendAllText(logPath, $"{mobile}\t{sender}\t{message}\n");
-                }
-                var reply = Encoding.UTF8.GetBytes($"OK {mobile} {message.Length}");
-                context.Response.ContentType = "text/plain";
-                context.Response.OutputStream.Write(reply);
-                context.Response.Close();
-            }
+            var query = context.Request.QueryString;
+            var mobile = query["mobile"] ?? "";
+            var sender = query["sender"] ?? "";
+            var message = query["message"] ?? "";
+            File.AppendAllText(logPath, $"{mobile}\t{sender}\t{message}\n");
+            var reply = Encoding.UTF8.GetBytes($"OK {mobile} {message.Length}");
+            context.Response.ContentType = "text/plain";
+            context.Response.OutputStream.Write(reply);
+            context.Response.Close();
         });
-        return listener;
     }
 
     // dotnet run --project stubs/SmsGateway -- PORT LOGFILE

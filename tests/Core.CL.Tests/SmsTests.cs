@@ -1,18 +1,24 @@
 using Core.CL.Helper;
 using Core.DL.Context.RequestModel;
 using SmsGateway;
+using System.Net;
 
 namespace Core.CL.Tests;
 
 public class SmsTests
 {
+    private static HttpListener StartGateway(out string log)
+    {
+        var port = TestSupport.FreePort();
+        log = Path.GetTempFileName();
+        MessageHelper.BaseAddress = $"http://127.0.0.1:{port}/api/sms.php?";
+        return SmsGatewayStub.Start(port, log);
+    }
+
     [Fact]
     public async Task MessagesReachTheGatewayWithTheMobileInThe92Form()
     {
-        var port = TestSupport.FreePort();
-        var log = Path.GetTempFileName();
-        using var gateway = SmsGatewayStub.Start(port, log);
-        MessageHelper.BaseAddress = $"http://127.0.0.1:{port}/api/sms.php?";
+        using var gateway = StartGateway(out var log);
 
         var replies = new List<string>();
         foreach (var mobile in new[] { "03001234567", "+923001234567" })
@@ -27,10 +33,7 @@ public class SmsTests
     [Fact]
     public async Task AMessageWithoutMobileIsNotSent()
     {
-        var port = TestSupport.FreePort();
-        var log = Path.GetTempFileName();
-        using var gateway = SmsGatewayStub.Start(port, log);
-        MessageHelper.BaseAddress = $"http://127.0.0.1:{port}/api/sms.php?";
+        using var gateway = StartGateway(out var log);
 
         Assert.Equal("", await MessageHelper.SendMessage(new SendPKAPIRequest { Mobile = "", Sender = "School", Message = "Fee is due" }));
         Assert.Empty(File.ReadAllText(log));
