@@ -10,29 +10,27 @@ namespace Core.CL.Helper
     public static class AppSmsHelper
     {
         /// <summary>
-        /// Every call hands back this same list instance; the next split of a non-empty message
-        /// clears and refills it.
+        /// Every call fills and hands back a list of its own; an empty message gives an empty list.
         /// </summary>
-        private static List<string> SplitMessagesList = new List<string>();
-        
         public static List<string> GetSplitMessages(string messageToSplit)
         {
             try
             {
+                var splitMessagesList = new List<string>();
                 if (!string.IsNullOrEmpty(messageToSplit))
                 {
                     if (IsASCIICharacterExist(messageToSplit))
                     {
                         // Start, end, fix point and part size all begin at the part length, so the
                         // first part covers characters 0 to 158.
-                        SplitMessageByCharacter(messageToSplit, 0, 159, 0, 159);
+                        SplitMessageByCharacter(splitMessagesList, messageToSplit, 0, 159, 0, 159);
                     }
                     else
                     {
-                        SplitMessageByCharacter(messageToSplit, 0, 69, 0, 69);
+                        SplitMessageByCharacter(splitMessagesList, messageToSplit, 0, 69, 0, 69);
                     }
                 }
-                return SplitMessagesList;
+                return splitMessagesList;
             }
             catch (Exception)
             {
@@ -44,12 +42,12 @@ namespace Core.CL.Helper
         /// Example with 320 characters and divider 159: the ratio is 2.01, so the loop emits two
         /// full parts of 159, and the tail step adds the last 2.
         /// </summary>
-        private static void SplitMessageByCharacter(string messageToSplit, int startPoint, int endPoint, int fixPoint, int divider)
+        private static void SplitMessageByCharacter(List<string> splitMessagesList, string messageToSplit, int startPoint, int endPoint, int fixPoint, int divider)
         {
             try
             {
                 double totalCount = 0;
-                SplitMessagesList?.Clear();
+                splitMessagesList?.Clear();
                 if (double.TryParse(messageToSplit.Length.ToString(), out double doubleCount))
                 {
                     // Rounding to two places keeps an exact multiple whole; a 318-character
@@ -58,7 +56,7 @@ namespace Core.CL.Helper
                     totalCount = Math.Round((doubleCount / divider), 2);
                     for (int i = 1; i < totalCount; i++)
                     {
-                        SplitMessagesList.Add(messageToSplit.Substring(startPoint, (endPoint - fixPoint)));
+                        splitMessagesList.Add(messageToSplit.Substring(startPoint, (endPoint - fixPoint)));
                         startPoint = endPoint;
                         fixPoint = endPoint;
                         endPoint = endPoint + divider;
@@ -71,7 +69,7 @@ namespace Core.CL.Helper
                     {
                         // The tail runs from the last start point to the end of the message; a
                         // 159-character message gives one part of 159.
-                        SplitMessagesList.Add(messageToSplit.Substring(startPoint, (Convert.ToInt32(doubleCount) - startPoint)));
+                        splitMessagesList.Add(messageToSplit.Substring(startPoint, (Convert.ToInt32(doubleCount) - startPoint)));
                     }
                 }
             }

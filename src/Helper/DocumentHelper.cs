@@ -269,9 +269,9 @@ namespace Core.CL.Helper
                     throw new ArgumentException("File name must refer to a file inside the target folder.", nameof(fileName));
                 }
                 var bytes = Convert.FromBase64String(base64);
-                var ms = new MemoryStream(bytes);
+                using var ms = new MemoryStream(bytes);
                 // The saved encoding follows the decoded image, not the extension in fileName.
-                var image = Image.FromStream(ms);
+                using var image = Image.FromStream(ms);
                 image.Save(path + fileName);
                 var paths = GetSavedFileRelativePath(path + fileName);
 

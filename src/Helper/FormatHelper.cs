@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Core.CL.Enums;
 
 namespace Core.CL.Helper
@@ -32,13 +33,13 @@ namespace Core.CL.Helper
                             {
                                 // When the first value's type name contains "List", values are
                                 // read from that List<string> by key position and the other values
-                                // are ignored.
-                                if (values[0].GetType().Name.Contains("List"))
+                                // are ignored. A null or missing value replaces the key with "".
+                                if (values[0]?.GetType().Name.Contains("List") == true)
                                 {
                                     var valuesList = values[0] as List<string>;
                                     if (valuesList?.Count > 0)
                                     {
-                                        contentToReplace = contentToReplace.Replace(keysSplit[x], (valuesList[x] ?? "").ToString());
+                                        contentToReplace = contentToReplace.Replace(keysSplit[x], (valuesList.ElementAtOrDefault(x) ?? "").ToString());
                                     }
                                 }
                                 else
@@ -46,7 +47,7 @@ namespace Core.CL.Helper
                                     // Replace swaps every occurrence, and keys run in list order,
                                     // so a key inside a later key (Name before FullName) alters
                                     // the later key's text first.
-                                    contentToReplace = contentToReplace.Replace(keysSplit[x], (values[x] ?? "").ToString());
+                                    contentToReplace = contentToReplace.Replace(keysSplit[x], (values.ElementAtOrDefault(x) ?? "").ToString());
                                 }
                             }
                 }

@@ -39,12 +39,11 @@ namespace Core.CL.Helper
             var hasher = new PasswordHasher();
             try
             {
-                return hasher.VerifyHashedPassword(hashedPassword, providedPassword) == PasswordVerificationResult.Success;
+                return hasher.VerifyHashedPassword(hashedPassword, providedPassword) != PasswordVerificationResult.Failed;
             }
             catch (Exception)
             {
                 // A malformed stored hash counts as a failed match instead of an exception.
-                // SuccessRehashNeeded also returns false here.
                 return false;
             }
         }
@@ -96,9 +95,9 @@ namespace Core.CL.Helper
                         }
                         else
                         {
-                            // The upper bound of GetInt32 is exclusive, so this picks only from
-                            // the first five symbols.
-                            int nonAlphaCharIndex = RandomNumberGenerator.GetInt32(0, Punctuations.Length - 1);
+                            // The upper bound of GetInt32 is exclusive, so this picks from all
+                            // six symbols.
+                            int nonAlphaCharIndex = RandomNumberGenerator.GetInt32(0, Punctuations.Length);
                             result[iter] = Punctuations[nonAlphaCharIndex];
                         }
 

@@ -60,10 +60,10 @@ namespace Core.CL.Helper
             try
             {
                 var ph = new PasswordHasher<T>();
-                // Only Success counts, so SuccessRehashNeeded returns false.
+                // Success and SuccessRehashNeeded both count as a match.
                 return ph.VerifyHashedPassword(default(T),
                     hashedPassword,
-                    providedPassword) == PasswordVerificationResult.Success;
+                    providedPassword) != PasswordVerificationResult.Failed;
             }
             catch (Exception)
             {

@@ -25,7 +25,7 @@ namespace Core.CL.Helper
                 // other number falls through to the empty result.
                 if (MobileNumber.StartsWith("92") && MobileNumber.Length >= 11)
                 {
-                    var queryString = $"api_key={APIKey}&sender={request.Sender}&mobile={MobileNumber}&message={Uri.UnescapeDataString(request.Message)}";
+                    var queryString = $"api_key={APIKey}&sender={Uri.EscapeDataString(request.Sender)}&mobile={MobileNumber}&message={Uri.EscapeDataString(request.Message)}";
                     HttpCaller httpCaller = new HttpCaller(BaseAddress, false);
                     string Url = httpCaller.BaseAddress + queryString;
                     string result = httpCaller.Get<string>(Url);

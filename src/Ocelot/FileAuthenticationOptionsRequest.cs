@@ -46,9 +46,8 @@ namespace Core.CL.Ocelot
         {
             var builder = new StringBuilder();
 
-            // Throws if AuthenticationProviderKeys is null, which is the default after the
-            // parameterless constructor.
-            builder.Append($"{nameof(AuthenticationProviderKeys)}:[{string.Join(',', AuthenticationProviderKeys.Select(x => $"'{x}'"))}],")
+            // Null provider keys, the default after the parameterless constructor, give [].
+            builder.Append($"{nameof(AuthenticationProviderKeys)}:[{string.Join(',', (AuthenticationProviderKeys ?? new string[0]).Select(x => $"'{x}'"))}],")
                 .Append($"{nameof(AllowedScopes)}:[{string.Join(',', AllowedScopes.Select(x => $"'{x}'"))}]");
             return builder.ToString();
         }

@@ -63,12 +63,12 @@ namespace Core.CL.Ocelot
             return clone;
         }
         /// <summary>
-        /// AuthenticationOptions is not copied here, so a clone made by Clone still shares the
-        /// source's options object.
+        /// AuthenticationOptions is copied too, so a clone made by Clone has its own options object.
         /// </summary>
         public static void DeepCopy(FileRouteRequest from, FileRouteRequest to)
         {
             to.AddClaimsToRequest = new Dictionary<string, string>(from.AddClaimsToRequest);
+            to.AuthenticationOptions = from.AuthenticationOptions == null ? null : new FileAuthenticationOptionsRequest(from.AuthenticationOptions);
             // Each host-and-port entry is copied, so editing one route's hosts leaves the other
             // route unchanged.
             to.DownstreamHostAndPorts = from.DownstreamHostAndPorts.Select(x => new FileHostAndPort(x)).ToList();

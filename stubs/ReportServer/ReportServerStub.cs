@@ -1,7 +1,8 @@
 // Stand-in for the RDLC report server that RDLCReportService posts to; it renders nothing.
 // It listens on 127.0.0.1 only, takes the posted report request at any path, writes a plain
-// text file named after ReportFileName into TempFolderPath with one line for each row received
-// and one for each parameter, and answers {"ReportPath": ...} with that file's path.
+// text file named after ReportFileName into TempFolderPath with one line for each row received,
+// one for each sub-report row (after its data source name) and one for each parameter, and
+// answers {"ReportPath": ...} with that file's path.
 using Stubs;
 using System.Net;
 using System.Text;
@@ -23,6 +24,16 @@ public static class ReportServerStub
                 foreach (var row in request.GetProperty("ReportData").EnumerateArray())
                 {
                     lines.Add(row.GetRawText());
+                }
+                if (request.TryGetProperty("SubReportData", out var subReports) && subReports.ValueKind == JsonValueKind.Array)
+                {
+                    foreach (var subReport in subReports.EnumerateArray())
+                    {
+                        foreach (var row in subReport.GetProperty("ReportData").EnumerateArray())
+                        {
+                            lines.Add(subReport.GetProperty("ReportDataSourceName").GetString() + " " + row.GetRawText());
+                        }
+                    }
                 }
                 if (request.TryGetProperty("ReportParams", out var parameters) && parameters.ValueKind == JsonValueKind.Object)
                 {

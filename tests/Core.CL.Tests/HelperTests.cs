@@ -3,6 +3,8 @@ using Core.CL.Helper;
 using Core.CL.Models.InstituteMicroService.Institute;
 using Core.CL.Ocelot;
 using Core.CL.Queries.Branch;
+using Microsoft.AspNetCore.Identity;
+using Microsoft.Extensions.Options;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Ocelot.Configuration.File;
@@ -21,6 +23,8 @@ public class HelperTests
         var hash = IdentityHelper<User>.HashPassword("S3cret!pass");
         Assert.True(IdentityHelper<User>.VerifyHashedPassword(hash, "S3cret!pass"));
         Assert.False(IdentityHelper<User>.VerifyHashedPassword(hash, "s3cret!pass"));
+        var olderHash = new PasswordHasher<User>(Options.Create(new PasswordHasherOptions { CompatibilityMode = PasswordHasherCompatibilityMode.IdentityV2 })).HashPassword(null, "S3cret!pass");
+        Assert.True(IdentityHelper<User>.VerifyHashedPassword(olderHash, "S3cret!pass"));
 
         var password = IdentityHelper<User>.GeneratePassword(12, 4);
         Assert.Equal(12, password.Length);
@@ -34,6 +38,7 @@ public class HelperTests
     {
         Assert.Equal("Dear Ali, fee 500 is due", FormatHelper.ReplaceTemplateContent("Dear @Name, fee @Fee is due", "@Name,@Fee", "Ali", 500));
         Assert.Equal("Dear Sara, fee 700 is due", FormatHelper.ReplaceTemplateContent("Dear @Name, fee @Fee is due", "@Name,@Fee", new List<string> { "Sara", "700" }, "ignored"));
+        Assert.Equal("Dear , fee 500 is due", FormatHelper.ReplaceTemplateContent("Dear @Name, fee @Fee is due", "@Name,@Fee", null, 500));
         Assert.Equal($"Line{Environment.NewLine}    tab", FormatHelper.ReplaceWithEscapeCharacters("Line@@br@@tbtab"));
         Assert.Equal(1.235m, FormatHelper.GetDecimalFormat(1.23456m, DecimalFormats.ThreeDecimalPoints));
         Assert.Equal(1.23m, FormatHelper.GetDecimalFormat(1.23456m));
@@ -62,13 +67,18 @@ public class HelperTests
             DownstreamHostAndPorts = new() { new FileHostAndPort { Host = "127.0.0.1", Port = 5001 } },
             UpstreamPathTemplate = "/student/{everything}",
             UpstreamHttpMethod = new() { "GET" },
+            AuthenticationOptions = new() { AuthenticationProviderKeys = new[] { "Bearer" }, AllowedScopes = new() { "student" } },
         };
         foreach (var copy in new[] { (FileRouteRequest)route.Clone(), new FileRouteRequest(route) })
         {
             copy.DownstreamHostAndPorts[0].Port = 6001;
             copy.UpstreamHttpMethod.Add("POST");
             copy.AddClaimsToRequest["role"] = "Claims[role]";
+            Assert.Equal("AuthenticationProviderKeys:['Bearer'],AllowedScopes:['student']", copy.AuthenticationOptions.ToString());
+            copy.AuthenticationOptions.AllowedScopes.Add("admin");
         }
+        Assert.Equal(new[] { "student" }, route.AuthenticationOptions.AllowedScopes);
+        Assert.Equal("AuthenticationProviderKeys:[],AllowedScopes:[]", new FileAuthenticationOptionsRequest().ToString());
         Assert.Equal(5001, route.DownstreamHostAndPorts[0].Port);
         Assert.Equal(new[] { "GET" }, route.UpstreamHttpMethod);
         Assert.Empty(route.AddClaimsToRequest);

@@ -25,6 +25,8 @@ public class ReportTests
             ["ReportsConfigs:Configs:0:DataSource"] = "StudentDataSet",
             ["ReportsConfigs:Configs:0:Url"] = "api/Reports/Student",
             ["ReportsConfigs:Configs:0:RenderType"] = "PDF",
+            ["ReportsConfigs:Configs:0:SubReportsConfigs:0:DataSource"] = "FeeDataSet",
+            ["ReportsConfigs:Configs:0:SubReportsConfigs:1:DataSource"] = "AttendanceDataSet",
         }).Build();
         AppSettingsHelper.ConfigureAppSettings(configuration);
         var services = new ServiceCollection();
@@ -42,12 +44,15 @@ public class ReportTests
         var service = CreateService(port);
         var rows = new List<StudentRow> { new(1, "Ali"), new(2, "Sara") };
 
-        var path = await service.GetReportData("StudentList", rows, new Dictionary<string, string> { ["Title"] = "Students" }, "students");
+        var subReports = new List<RdlcSubReportRequest> { new() { ReportData = new() { 500, 700 } }, new() { ReportData = new() { "Present" } } };
+
+        var path = await service.GetReportData("StudentList", rows, new Dictionary<string, string> { ["Title"] = "Students" }, "students", subReports);
 
         var lines = File.ReadAllLines(path);
         Assert.Equal(Path.GetFullPath(DocumentHelper.GetDocumentDirectoryRootPath() + "/TempDocuments"), Path.GetDirectoryName(Path.GetFullPath(path)));
         Assert.EndsWith("-students.txt", path);
-        Assert.Equal(new[] { "/api/Reports/Student StudentList.rdlc", "{\"StudentBasicId\":1,\"FirstName\":\"Ali\"}", "{\"StudentBasicId\":2,\"FirstName\":\"Sara\"}", "Title=Students" }, lines);
+        Assert.Equal(new[] { "/api/Reports/Student StudentList.rdlc", "{\"StudentBasicId\":1,\"FirstName\":\"Ali\"}", "{\"StudentBasicId\":2,\"FirstName\":\"Sara\"}",
+            "FeeDataSet 500", "FeeDataSet 700", "AttendanceDataSet \"Present\"", "Title=Students" }, lines);
 
         var reports = Directory.GetFiles(Path.GetDirectoryName(path)).Length;
         Assert.Null(await service.GetReportData("NoSuchReport", rows));
@@ -56,7 +61,7 @@ public class ReportTests
     }
 
     [Fact]
-    public async Task ReportConfigurationComesFromTheBranchRowOnlyWhenItIsSetSo()
+    public async Task ReportConfigurationComesFromTheBranchRowUnlessItAsksForTheDefault()
     {
         var service = CreateService(TestSupport.FreePort());
         InstituteProfileBase Profile(bool useDefaultConfig) => new()
@@ -68,8 +73,8 @@ public class ReportTests
             }
         };
 
-        var branch = await service.GetReportConfiguration("IdCard", Profile(true));
-        var standard = await service.GetReportConfiguration("IdCard", Profile(false));
+        var branch = await service.GetReportConfiguration("IdCard", Profile(false));
+        var standard = await service.GetReportConfiguration("IdCard", Profile(true));
 
         Assert.Equal($"{EnvironmentHelper.EnvironmentName}/Cards/branch.png", branch.BackgroundImagePath);
         Assert.True(branch.ShowBranchNameText);

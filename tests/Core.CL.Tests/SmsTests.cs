@@ -21,13 +21,13 @@ public class SmsTests
         using var gateway = StartGateway(out var log);
 
         var replies = new List<string>();
-        foreach (var mobile in new[] { "03001234567", "+923001234567" })
+        foreach (var (mobile, sender, message) in new[] { ("03001234567", "School", "Fee is due"), ("+923001234567", "City School", "Fee & fine = 500 #1") })
         {
-            replies.Add(await MessageHelper.SendMessage(new SendPKAPIRequest { Mobile = mobile, Sender = "School", Message = "Fee is due" }));
+            replies.Add(await MessageHelper.SendMessage(new SendPKAPIRequest { Mobile = mobile, Sender = sender, Message = message }));
         }
 
-        Assert.Equal(new[] { "OK 923001234567 10", "OK 923001234567 10" }, replies);
-        Assert.Equal(new[] { "923001234567\tSchool\tFee is due", "923001234567\tSchool\tFee is due" }, File.ReadAllLines(log));
+        Assert.Equal(new[] { "OK 923001234567 10", "OK 923001234567 19" }, replies);
+        Assert.Equal(new[] { "923001234567\tSchool\tFee is due", "923001234567\tCity School\tFee & fine = 500 #1" }, File.ReadAllLines(log));
     }
 
     [Fact]
@@ -49,5 +49,10 @@ public class SmsTests
         Assert.Equal(text, string.Concat(AppSmsHelper.GetSplitMessages(text)));
         Assert.Equal(new[] { 159 }, PartLengths(new string('a', 159)));
         Assert.Equal(new[] { 69, 1 }, PartLengths("é" + new string('a', 69)));
+
+        // Each call has its own list: a later split changes no earlier result.
+        var parts = AppSmsHelper.GetSplitMessages(text);
+        Assert.Empty(AppSmsHelper.GetSplitMessages(""));
+        Assert.Equal(new[] { 159, 159, 2 }, parts.Select(part => part.Length));
     }
 }

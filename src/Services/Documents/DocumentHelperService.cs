@@ -233,7 +233,8 @@ namespace Core.CL.Services.Documents
                         using QRCodeData qrCodeData = qrGenerator.CreateQrCode(pathString, QRCodeGenerator.ECCLevel.Q);
                         using QRCode qrCode = new(qrCodeData);
 
-                        var qrCodeImage = new System.Drawing.Bitmap(qrCode.GetGraphic(3));
+                        using var qrCodeGraphic = qrCode.GetGraphic(3);
+                        using var qrCodeImage = new System.Drawing.Bitmap(qrCodeGraphic);
 
                         DocumentRequest documentRequest = GetDocumentModel(person.InstituteId, person.BranchId, person.PersonId, encryptedPersonType, DocumentType.Images, DirectoryType.QRCode, "");
                         string fullPath = DocumentHelper.GetSavingFilePath(documentRequest);

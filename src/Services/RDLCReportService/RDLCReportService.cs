@@ -49,8 +49,8 @@ namespace Core.CL.Services.RDLCReportService
                             {
                                 reportRequest.SubReportData.Add(new RdlcSubReportRequest
                                 {
-                                    ReportData = new List<object> { subReport.ReportData },
-                                    ReportDataSourceName = reportConfig.SubReportsConfigs?[0]?.DataSource,
+                                    ReportData = subReport.ReportData,
+                                    ReportDataSourceName = reportConfig.SubReportsConfigs?.ElementAtOrDefault(reportRequest.SubReportData.Count)?.DataSource,
                                     ReportParams = subReport.ReportParams
                                 });
                             });
@@ -92,7 +92,7 @@ namespace Core.CL.Services.RDLCReportService
                     {
 
 
-                        if (!(branchReportConfig?.UseDefaultConfig ?? false))
+                        if (branchReportConfig?.UseDefaultConfig ?? true)
                         {
                             reportConfig = defaultReportConfig ?? new();
                         }

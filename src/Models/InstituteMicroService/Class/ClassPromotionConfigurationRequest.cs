@@ -35,10 +35,9 @@ namespace Core.CL.Models.InstituteMicroService.Class
         public string FromClassName { get; set; }
 
         /// <summary>
-        /// This hides the inherited CurrentFee, so the value read depends on the type the object is
-        /// used as.
+        /// Reads and writes the inherited CurrentFee, so both types see the same value.
         /// </summary>
-        public decimal CurrentFee { get; set; }
+        public new decimal CurrentFee { get => base.CurrentFee; set => base.CurrentFee = value; }
 
         public string FromSectionName { get; set; }
     }

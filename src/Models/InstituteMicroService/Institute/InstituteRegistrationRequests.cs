@@ -25,7 +25,7 @@ namespace Core.CL.Models.InstituteMicroService.Institute
 
         [MaxLength(50)]
         [Required]
-        [DataType(DataType.EmailAddress, ErrorMessage = "E-mail is not valid")]
+        [EmailAddress(ErrorMessage = "E-mail is not valid")]
         public string Email { get; set; }
 
         /// <summary>
