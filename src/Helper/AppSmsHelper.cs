@@ -47,7 +47,6 @@ namespace Core.CL.Helper
             try
             {
                 double totalCount = 0;
-                splitMessagesList?.Clear();
                 if (double.TryParse(messageToSplit.Length.ToString(), out double doubleCount))
                 {
                     // Rounding to two places keeps an exact multiple whole; a 318-character
