@@ -88,7 +88,7 @@ namespace Core.CL.Helper
             {
                 if (!string.IsNullOrEmpty(textToCheck))
                 {
-                    for (int i = 0; i < textToCheck.ToCharArray().Length; i++)
+                    for (int i = 0; i < textToCheck.Length; i++)
                     {
                         if (textToCheck[i] < 0 || textToCheck[i] >= 128)
                         {

@@ -89,7 +89,7 @@ namespace Core.CL.Helper
                 // Appends the environment name, so each environment keeps separate documents. The
                 // folder is created on every call if it is missing.
                 string documentsBasePath = DocumentsFolderPath + @"/" + EnvironmentHelper.EnvironmentName;
-                string path = DocumentHelper.CreateDirectory(documentsBasePath);
+                string path = CreateDirectory(documentsBasePath);
 
                 return path;
             }
@@ -182,8 +182,7 @@ namespace Core.CL.Helper
                 {
                     // Returns the text after the last dot, without the dot. "a.tar.gz" gives "gz".
                     // A name with no dot is returned whole.
-                    var extension = (fileName.Split('.').LastOrDefault()) ?? "";
-                    return (extension) ?? "";
+                    return fileName.Split('.').LastOrDefault() ?? "";
                 }
                 return "";
             }
@@ -292,7 +291,7 @@ namespace Core.CL.Helper
                     // Keeps only what follows the last "SMSDocuments" and switches to forward
                     // slashes. "C:/IISRoot/SMSDocuments/Dev\Photo\5\a.png" becomes
                     // "Dev/Photo/5/a.png".
-                    var paths = path.Split(DocumentHelper.DocumentsFolderName)?.LastOrDefault() ?? "";
+                    var paths = path.Split(DocumentsFolderName)?.LastOrDefault() ?? "";
                     paths = paths?.Replace(@"\", "/")?.TrimStart('/', '/') ?? "";
 
                     return paths;

@@ -60,7 +60,7 @@ namespace Core.CL.Helper
                 {
                     throw new ArgumentException("numberOfNonAlphanumericCharacters");
                 }
-                using (var rng = System.Security.Cryptography.RandomNumberGenerator.Create())
+                using (var rng = RandomNumberGenerator.Create())
                 {
                     var byteBuffer = new byte[length];
 

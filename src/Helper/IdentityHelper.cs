@@ -116,16 +116,16 @@ namespace Core.CL.Helper
                         else
                         {
                             var charIndex = rawCharValue - 10 - 26 - 26;
-                            if (charIndex < IdentityHelper<T>.Punctuations.Length)
+                            if (charIndex < Punctuations.Length)
                             {
-                                chars[i] = IdentityHelper<T>.Punctuations[charIndex];
+                                chars[i] = Punctuations[charIndex];
                             }
                             else
                             {
                                 // in case if the punctuation length get changes in future,
                                 // for safe side added this logic to skip the additional punctuation index value
-                                int index = RandomNumberGenerator.GetInt32(0, IdentityHelper<T>.Punctuations.Length);
-                                chars[i] = IdentityHelper<T>.Punctuations[index];
+                                int index = RandomNumberGenerator.GetInt32(0, Punctuations.Length);
+                                chars[i] = Punctuations[index];
                             }
 
                             // Counted in both branches, as each gives one punctuation character.
@@ -152,7 +152,7 @@ namespace Core.CL.Helper
                         }
                         while (!char.IsLetterOrDigit(chars[index]));
 
-                        chars[index] = IdentityHelper<T>.Punctuations[RandomNumberGenerator.GetInt32(0, IdentityHelper<T>.Punctuations.Length)];
+                        chars[index] = Punctuations[RandomNumberGenerator.GetInt32(0, Punctuations.Length)];
                     }
 
                     return new string(chars);

@@ -33,8 +33,8 @@ namespace Core.CL.Helper
                     .Enrich.FromLogContext()
                     .WriteTo.File($"{DocumentHelper.LoggerFolderPath}/" +
                                   $"{EnvironmentHelper.EnvironmentName}/" +
-                                  $"{logServiceType.ToString()}/" +
-                                  $"{logEventType.ToString()}/" +
+                                  $"{logServiceType}/" +
+                                  $"{logEventType}/" +
                                   $"Log.txt",
                     logEventLevel,
                     "[{Timestamp:dd-MM-yyyy HH:mm:ss} {Level}] <s:{SourceContext}>{NewLine}{Message:lj}{NewLine}{Exception}{NewLine}",

@@ -24,7 +24,7 @@ public class CurrentUserService : ICurrentUserService
                     if (currentUser != null)
                     {
                         var strBranchId = httpContextAccessor.HttpContext?.Request?.Headers["CurrentBranchId"];
-                        var resultBranchId = long.TryParse((strBranchId ?? "").ToString(), out branchId);
+                        long.TryParse((strBranchId ?? "").ToString(), out branchId);
                         if (branchId == 0)
                         {
                             _branchId = currentUser.BranchId ?? "0";

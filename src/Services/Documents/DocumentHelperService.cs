@@ -222,12 +222,12 @@ namespace Core.CL.Services.Documents
 
                 string personType = personsList != null ? personsList.FirstOrDefault()?.PersonType : null;
 
-                var encryptedPersonType = CommonHelper.GetEnumValue(typeof(PersonType), personType); //Getting Enum Value
-                if (!string.IsNullOrEmpty(encryptedPersonType))
+                var personTypeValue = CommonHelper.GetEnumValue(typeof(PersonType), personType); //Getting Enum Value
+                if (!string.IsNullOrEmpty(personTypeValue))
                 {
                     personsList.ForEach(person =>
                     {
-                        string pathString = $"{encryptedPersonType.ToString()}.{person.InstituteId}.{person.BranchId}.{person.PersonId}";
+                        string pathString = $"{personTypeValue}.{person.InstituteId}.{person.BranchId}.{person.PersonId}";
 
                         using QRCodeGenerator qrGenerator = new();
                         using QRCodeData qrCodeData = qrGenerator.CreateQrCode(pathString, QRCodeGenerator.ECCLevel.Q);
@@ -236,7 +236,7 @@ namespace Core.CL.Services.Documents
                         using var qrCodeGraphic = qrCode.GetGraphic(3);
                         using var qrCodeImage = new System.Drawing.Bitmap(qrCodeGraphic);
 
-                        DocumentRequest documentRequest = GetDocumentModel(person.InstituteId, person.BranchId, person.PersonId, encryptedPersonType, DocumentType.Images, DirectoryType.QRCode, "");
+                        DocumentRequest documentRequest = GetDocumentModel(person.InstituteId, person.BranchId, person.PersonId, personTypeValue, DocumentType.Images, DirectoryType.QRCode, "");
                         string fullPath = DocumentHelper.GetSavingFilePath(documentRequest);
                         if (isToRegenerate)
                         {
